@@ -1,0 +1,6 @@
+namespace Billing
+{
+	internal static class BillingHelpers
+	{
+	}
+}

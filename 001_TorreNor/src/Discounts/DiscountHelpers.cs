@@ -1,0 +1,6 @@
+namespace Discounts
+{
+	internal static class DiscountHelpers
+	{
+	}
+}

@@ -1,0 +1,8 @@
+namespace Exports
+{
+	
+	internal static class ExportHelpers
+	{
+	}
+
+}

@@ -1,0 +1,7 @@
+namespace Inventory
+{
+internal static class InventoryHelpers
+{
+}
+
+}

@@ -1,0 +1,8 @@
+namespace Ledgers
+{
+	
+	internal static class LedgerHelpers
+	{
+	}
+
+}

@@ -1,0 +1,6 @@
+namespace Notifications
+{
+	internal static class NotificationHelpers
+	{
+	}
+}

@@ -1,0 +1,8 @@
+namespace Printing
+{
+	
+	internal static class PrintHelpers
+	{
+	}
+
+}

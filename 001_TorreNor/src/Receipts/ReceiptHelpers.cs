@@ -1,0 +1,6 @@
+namespace Receipts
+{
+	internal static class ReceiptHelpers
+	{
+	}
+}

@@ -1,0 +1,8 @@
+namespace Reporting
+{
+	
+	internal static class ReportConstants
+	{
+	}
+
+}

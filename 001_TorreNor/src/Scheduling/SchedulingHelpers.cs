@@ -1,0 +1,8 @@
+namespace Scheduling
+{
+	
+	internal static class SchedulingHelpers
+	{
+	}
+
+}
