@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using System.Data;
+
+namespace RecordLoading
+{
+    /// <summary>
+    /// Base of the records that are filled either from a database row or from a key-value set.
+    /// </summary>
+    internal abstract class RecordLoader
+    {
+        protected abstract void MapRecord(IDataRecord o);
+
+        protected abstract void MapValues(Dictionary<string, object> o);
+    }
+}
