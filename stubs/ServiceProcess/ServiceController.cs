@@ -84,11 +84,11 @@ namespace System.ServiceProcess
         }
 
         /// <summary>
-        /// stubs/services of the checkout that this assembly was built in.
+        /// stubs/services of the checkout that the program was built in.
         /// </summary>
         private static string ServicesFolder()
         {
-            for (DirectoryInfo folder = new DirectoryInfo(Path.GetDirectoryName(typeof(ServiceController).Assembly.Location)); folder != null; folder = folder.Parent)
+            for (DirectoryInfo folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); folder != null; folder = folder.Parent)
             {
                 string services = Path.Combine(folder.FullName, "stubs", "services");
                 if (Directory.Exists(services))
@@ -96,7 +96,7 @@ namespace System.ServiceProcess
                     return services;
                 }
             }
-            throw new DirectoryNotFoundException("No stubs/services folder above " + typeof(ServiceController).Assembly.Location);
+            throw new DirectoryNotFoundException("No stubs/services folder above " + AppDomain.CurrentDomain.BaseDirectory);
         }
     }
 }

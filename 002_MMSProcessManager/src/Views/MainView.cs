@@ -14,7 +14,7 @@ namespace MMSProcessManager.Views
     public class MainView : Form
     {
         private readonly Label stateLabel = new Label { Dock = DockStyle.Top, Height = 40, TextAlign = ContentAlignment.MiddleCenter };
-        private readonly Timer monitorTimer = new Timer { Interval = 5000 };
+        private readonly Timer monitorTimer = new Timer { Interval = 3000 };
 
         public MainView()
         {
@@ -31,7 +31,6 @@ namespace MMSProcessManager.Views
             Controls.Add(buttons);
             Controls.Add(stateLabel);
 
-            Shown += async (sender, e) => await ShowServerState();
             monitorTimer.Tick += async (sender, e) => await ShowServerState();
             monitorTimer.Enabled = PM2Connection.Instance.ShouldMonitorState;
         }
@@ -40,7 +39,7 @@ namespace MMSProcessManager.Views
         /// One check of the server; the timer is held while it runs and goes on while the state
         /// should be monitored.
         /// </summary>
-        internal async System.Threading.Tasks.Task ShowServerState()
+        private async System.Threading.Tasks.Task ShowServerState()
         {
             monitorTimer.Enabled = false;
             stateLabel.Text = await MonitorConnection.CheckServerConnection() ? Constants.RunningMsg : Constants.OfflineMsg;
