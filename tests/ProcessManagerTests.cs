@@ -5,6 +5,7 @@ using System.Linq;
 using System.ServiceProcess;
 using System.Threading;
 using System.Windows.Forms;
+using MMSProcessManager.Commands.Helper;
 using MMSProcessManager.Enums;
 using MMSProcessManager.Views;
 using Newtonsoft.Json.Linq;
@@ -105,6 +106,14 @@ namespace Tests
 
             Pm2Fixture.Pm2("stop " + Constants.MMSSERVERNAME);
             AssertStateShown(Constants.OfflineMsg);
+        }
+
+        [Fact]
+        public void CommandOutputLargerThanThePipeHoldsIsReadWhole()
+        {
+            var run = System.Threading.Tasks.Task.Run(() => ExternalProcess.ExecuteExternalProcessNoShell("/C seq 100000"));
+            Assert.True(run.Wait(TimeSpan.FromSeconds(30)), "the command hung");
+            Assert.EndsWith("\n100000\n", run.Result);
         }
 
         [Theory]

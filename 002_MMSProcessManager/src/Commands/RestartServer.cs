@@ -29,8 +29,8 @@ namespace MMSProcessManager.Commands
         }
         
         /// <summary>
-        /// Shows a status window while the service restart runs on a worker thread and blocks the
-        /// UI thread until it ends.
+        /// Shows a status window while the service restart runs on a worker thread, and keeps the
+        /// UI's messages running until it ends.
         /// </summary>
         protected virtual void StartPM2ServerProcess()
         {
@@ -42,9 +42,12 @@ namespace MMSProcessManager.Commands
                 msg = new MMSServiceStatusView(Resources.StartServiceMessage);
                 msg.Show();
                 
-                // Wait blocks the UI thread, so the status window may not repaint; failures
-                // surface here wrapped in an AggregateException.
-                longRunningTask.Wait();
+                // Waits in short steps and runs the UI's messages between them, so the status window
+                // paints; failures surface here wrapped in an AggregateException.
+                while (!longRunningTask.Wait(100))
+                {
+                    Application.DoEvents();
+                }
             }
             catch(Exception ex)
             {

@@ -24,25 +24,30 @@ namespace MMSProcessManager.Commands.Helper
         
         /// <summary>
         /// Runs cmd hidden and returns its standard output as UTF-8 text; standard error is
-        /// redirected but never read.
+        /// redirected and drained but not returned.
         /// </summary>
         public static string ExecuteExternalProcessNoShell(string pm2Command)
         {
-            Process cmd = new Process();
-            cmd.StartInfo.FileName = shellCommand;
-            cmd.StartInfo.Arguments = pm2Command;
-            cmd.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-            cmd.StartInfo.RedirectStandardError = true;
-            cmd.StartInfo.RedirectStandardOutput = true;
-            cmd.StartInfo.UseShellExecute = false;
-            cmd.StartInfo.CreateNoWindow = true;
-            cmd.Start();
-            // Output is read only after exit, so a command writing more than the pipe buffer could
-            // block before exiting.
-            cmd.WaitForExit();
-
-            StreamReader standardOutput = new StreamReader(cmd.StandardOutput.BaseStream, Encoding.UTF8);
-            return standardOutput.ReadToEnd();
+            using (Process cmd = new Process())
+            {
+                cmd.StartInfo.FileName = shellCommand;
+                cmd.StartInfo.Arguments = pm2Command;
+                cmd.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+                cmd.StartInfo.RedirectStandardError = true;
+                cmd.StartInfo.RedirectStandardOutput = true;
+                cmd.StartInfo.UseShellExecute = false;
+                cmd.StartInfo.CreateNoWindow = true;
+                cmd.Start();
+                // Both pipes are emptied before the wait for exit, so a command writing more than
+                // the pipe buffer does not block.
+                cmd.BeginErrorReadLine();
+                using (StreamReader standardOutput = new StreamReader(cmd.StandardOutput.BaseStream, Encoding.UTF8))
+                {
+                    string output = standardOutput.ReadToEnd();
+                    cmd.WaitForExit();
+                    return output;
+                }
+            }
         }
 
         /// <summary>
@@ -51,17 +56,19 @@ namespace MMSProcessManager.Commands.Helper
         /// </summary>
         public static void ExecuteExternalProcess(string pm2Comand, string executePath)
         {
-            Process cmd = new Process();
-            cmd.StartInfo.FileName = shellCommand;
-            cmd.StartInfo.Arguments = pm2Comand;
-            cmd.StartInfo.UseShellExecute = true;
-            cmd.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
-            // A null or empty path leaves the working directory at its default.
-            if (!String.IsNullOrEmpty(executePath))
+            using (Process cmd = new Process())
             {
-                cmd.StartInfo.WorkingDirectory = executePath;
+                cmd.StartInfo.FileName = shellCommand;
+                cmd.StartInfo.Arguments = pm2Comand;
+                cmd.StartInfo.UseShellExecute = true;
+                cmd.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
+                // A null or empty path leaves the working directory at its default.
+                if (!String.IsNullOrEmpty(executePath))
+                {
+                    cmd.StartInfo.WorkingDirectory = executePath;
+                }
+                cmd.Start();
             }
-            cmd.Start();
         }
 
         /// <summary>
