@@ -15,11 +15,3 @@ namespace TorreNor.DataAccess
 		internal const string Privileges = "Privileges";
 	}
 }
-
-namespace Shifts
-{
-	
-	internal static class ShiftHelpers
-	{
-	}
-}

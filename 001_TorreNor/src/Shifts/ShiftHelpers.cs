@@ -1,0 +1,7 @@
+namespace Shifts
+{
+	
+	internal static class ShiftHelpers
+	{
+	}
+}
