@@ -2,17 +2,13 @@ using TorreNor;
 
 namespace Protocol
 {
-	/// <summary>
-	/// Stored as object and cast back with "as", so a getter returns null whenever nothing of the
-	/// expected type was set.
-	/// </summary>
 	internal class RequestEnvelope
 	{
 		private byte[] payloadBytes;
 		private byte[] signatureBytes;
 		private bool isEncrypted;
-		private object request;
-		private object targetKey;
+		private BaseRequest request;
+		private string targetKey;
 
 		internal RequestEnvelope()
 		{
@@ -68,7 +64,7 @@ namespace Protocol
 
 		internal BaseRequest GetRequest()
 		{
-			return request as BaseRequest;
+			return request;
 		}
 
 		private void SetRequest(BaseRequest value)
@@ -78,7 +74,7 @@ namespace Protocol
 
 		internal string GetTargetKey()
 		{
-			return targetKey as string;
+			return targetKey;
 		}
 
 		private void SetTargetKey(string value)
