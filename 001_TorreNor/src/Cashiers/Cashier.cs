@@ -24,14 +24,14 @@ namespace Cashiers
 		
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		 protected override void MapRecord(IDataRecord o)
+		 protected override void MapRecord(IDataRecord record)
 		{
 		}
 
 		
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		 protected override void MapValues(Dictionary<string, object> o)
+		 protected override void MapValues(Dictionary<string, object> values)
 		{
 		}
 
@@ -82,7 +82,7 @@ namespace Cashiers
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		private void SetAttempts(int o)
+		private void SetAttempts(int value)
 		{
 		}
 	}

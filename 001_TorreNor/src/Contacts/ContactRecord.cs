@@ -40,7 +40,7 @@ namespace Contacts
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal void Alias(string o)
+		internal void Alias(string value)
 		{
 		}
 
@@ -57,7 +57,7 @@ namespace Contacts
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal void Address(string o)
+		internal void Address(string value)
 		{
 		}
 
@@ -74,7 +74,7 @@ namespace Contacts
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal void Contact(string o)
+		internal void Contact(string value)
 		{
 		}
 
@@ -91,7 +91,7 @@ namespace Contacts
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal void Region(string o)
+		internal void Region(string value)
 		{
 		}
 
@@ -108,7 +108,7 @@ namespace Contacts
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal void Department(string o)
+		internal void Department(string value)
 		{
 		}
 
@@ -125,7 +125,7 @@ namespace Contacts
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal void Notes(string o)
+		internal void Notes(string value)
 		{
 		}
 
@@ -142,7 +142,7 @@ namespace Contacts
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal void Code(string o)
+		internal void Code(string value)
 		{
 		}
 
@@ -159,7 +159,7 @@ namespace Contacts
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal void Label(string o)
+		internal void Label(string value)
 		{
 		}
 
@@ -176,7 +176,7 @@ namespace Contacts
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal void Tag(string o)
+		internal void Tag(string value)
 		{
 		}
 

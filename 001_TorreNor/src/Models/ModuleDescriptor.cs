@@ -9,12 +9,12 @@ namespace Models
     class ModuleDescriptor
         : RecordLoading.RecordLoader
     {
-        protected override void MapRecord(System.Data.IDataRecord o)
+        protected override void MapRecord(System.Data.IDataRecord record)
         {
 
         }
 
-        protected override void MapValues(Dictionary<string, object> o)
+        protected override void MapValues(Dictionary<string, object> values)
         {
 
         }

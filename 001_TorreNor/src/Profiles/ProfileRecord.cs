@@ -40,7 +40,7 @@ namespace Profiles
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal void Title(string o)
+		internal void Title(string value)
 		{
 		}
 
@@ -57,7 +57,7 @@ namespace Profiles
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal void Summary(string o)
+		internal void Summary(string value)
 		{
 		}
 
@@ -74,7 +74,7 @@ namespace Profiles
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal void IsActive(bool o)
+		internal void IsActive(bool value)
 		{
 		}
 
@@ -91,7 +91,7 @@ namespace Profiles
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal void Comment(string o)
+		internal void Comment(string value)
 		{
 		}
 
@@ -108,7 +108,7 @@ namespace Profiles
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal void Code(string o)
+		internal void Code(string value)
 		{
 		}
 
@@ -125,7 +125,7 @@ namespace Profiles
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal void Reference(string o)
+		internal void Reference(string value)
 		{
 		}
 
@@ -142,7 +142,7 @@ namespace Profiles
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal void Owner(string o)
+		internal void Owner(string value)
 		{
 		}
 
@@ -159,7 +159,7 @@ namespace Profiles
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal void Note(string o)
+		internal void Note(string value)
 		{
 		}
 
@@ -176,7 +176,7 @@ namespace Profiles
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal void Tag(string o)
+		internal void Tag(string value)
 		{
 		}
 

@@ -8,8 +8,8 @@ namespace RecordLoading
     /// </summary>
     internal abstract class RecordLoader
     {
-        protected abstract void MapRecord(IDataRecord o);
+        protected abstract void MapRecord(IDataRecord record);
 
-        protected abstract void MapValues(Dictionary<string, object> o);
+        protected abstract void MapValues(Dictionary<string, object> values);
     }
 }

@@ -12,12 +12,12 @@ namespace Sessions
         /// <summary>
         /// Both overrides are empty, so no record or dictionary value reaches these properties.
         /// </summary>
-        protected override void MapRecord(System.Data.IDataRecord o)
+        protected override void MapRecord(System.Data.IDataRecord record)
         {
 
         }
 
-        protected override void MapValues(Dictionary<string, object> o)
+        protected override void MapValues(Dictionary<string, object> values)
         {
 
         }
