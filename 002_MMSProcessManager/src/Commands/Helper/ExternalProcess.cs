@@ -54,12 +54,12 @@ namespace MMSProcessManager.Commands.Helper
         /// Opens a visible console through the shell; the caller does not wait for it and gets no
         /// output back.
         /// </summary>
-        public static void ExecuteExternalProcess(string pm2Comand, string executePath)
+        public static void ExecuteExternalProcess(string pm2Command, string executePath)
         {
             using (Process cmd = new Process())
             {
                 cmd.StartInfo.FileName = shellCommand;
-                cmd.StartInfo.Arguments = pm2Comand;
+                cmd.StartInfo.Arguments = pm2Command;
                 cmd.StartInfo.UseShellExecute = true;
                 cmd.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
                 // A null or empty path leaves the working directory at its default.
@@ -82,7 +82,6 @@ namespace MMSProcessManager.Commands.Helper
             cmd.StartInfo.Arguments = arguments;
             cmd.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             cmd.Start();
-            return;
         }
     }
 }
